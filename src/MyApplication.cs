@@ -1,0 +1,105 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.VisualBasic.ApplicationServices;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace Battlelines.My
+{
+    [GeneratedCode("MyTemplate", "11.0.0.0")]
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    internal class MyApplication : WindowsFormsApplicationBase
+    {
+        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
+        [STAThread]
+        [DebuggerHidden]
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        internal static void Main(string[] Args)
+        {
+            System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(UseCompatibleTextRendering);
+            MyProject.Application.Run(Args);
+        }
+
+        public event ApplyHighDpiModeEventHandler ApplyHighDpiMode
+        {
+            add
+            {
+                ApplyHighDpiModeEventHandler applyHighDpiModeEventHandler = ApplyHighDpiModeEvent;
+                ApplyHighDpiModeEventHandler applyHighDpiModeEventHandler2;
+                do
+                {
+                    applyHighDpiModeEventHandler2 = applyHighDpiModeEventHandler;
+                    ApplyHighDpiModeEventHandler value2 = (ApplyHighDpiModeEventHandler)Delegate.Combine(applyHighDpiModeEventHandler2, value);
+                    applyHighDpiModeEventHandler = Interlocked.CompareExchange<ApplyHighDpiModeEventHandler>(ref ApplyHighDpiModeEvent, value2, applyHighDpiModeEventHandler2);
+                }
+                while (applyHighDpiModeEventHandler != applyHighDpiModeEventHandler2);
+            }
+            remove
+            {
+                ApplyHighDpiModeEventHandler applyHighDpiModeEventHandler = ApplyHighDpiModeEvent;
+                ApplyHighDpiModeEventHandler applyHighDpiModeEventHandler2;
+                do
+                {
+                    applyHighDpiModeEventHandler2 = applyHighDpiModeEventHandler;
+                    ApplyHighDpiModeEventHandler value2 = (ApplyHighDpiModeEventHandler)Delegate.Remove(applyHighDpiModeEventHandler2, value);
+                    applyHighDpiModeEventHandler = Interlocked.CompareExchange<ApplyHighDpiModeEventHandler>(ref ApplyHighDpiModeEvent, value2, applyHighDpiModeEventHandler2);
+                }
+                while (applyHighDpiModeEventHandler != applyHighDpiModeEventHandler2);
+            }
+        }
+
+        internal HighDpiMode HighDpiMode
+        {
+            get
+            {
+                if (_highDpiMode == null)
+                {
+                    return MyProject.Application.HighDpiMode;
+                }
+                return _highDpiMode.Value;
+            }
+            set
+            {
+                _highDpiMode = value;
+            }
+        }
+
+        protected override bool OnInitialize(ReadOnlyCollection<string> commandLineArgs)
+        {
+            ApplyHighDpiModeEventArgs eventArgs = new ApplyHighDpiModeEventArgs((_highDpiMode == null) ? HighDpiMode.SystemAware : _highDpiMode.Value);
+            ApplyHighDpiModeEventHandler applyHighDpiModeEvent = ApplyHighDpiModeEvent;
+            if (applyHighDpiModeEvent != null)
+            {
+                applyHighDpiModeEvent(this, eventArgs);
+            }
+            System.Windows.Forms.Application.SetHighDpiMode(eventArgs.HighDpiMode);
+            return base.OnInitialize(commandLineArgs);
+        }
+
+        [DebuggerStepThrough]
+        public MyApplication() : base(AuthenticationMode.Windows)
+        {
+            base.IsSingleInstance = false;
+            base.EnableVisualStyles = true;
+            base.SaveMySettingsOnExit = true;
+            base.ShutdownStyle = ShutdownMode.AfterMainFormCloses;
+        }
+
+        [DebuggerStepThrough]
+        protected override void OnCreateMainForm()
+        {
+            base.MainForm = MyProject.Forms.frmMain;
+        }
+
+        private ApplyHighDpiModeEventHandler ApplyHighDpiModeEvent;
+
+        private HighDpiMode? _highDpiMode;
+
+        public delegate void ApplyHighDpiModeEventHandler(object sender, ApplyHighDpiModeEventArgs e);
+    }
+}
