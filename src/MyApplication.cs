@@ -77,7 +77,7 @@ namespace Battlelines.My
             {
                 applyHighDpiModeEvent(this, eventArgs);
             }
-            System.Windows.Forms.Application.SetHighDpiMode(eventArgs.HighDpiMode);
+            HighDpiMode = eventArgs.HighDpiMode;
             return base.OnInitialize(commandLineArgs);
         }
 

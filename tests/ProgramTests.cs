@@ -1,0 +1,41 @@
+using System.Windows.Forms;
+using Battlelines.Battlelines;
+using Battlelines.My;
+using Xunit;
+
+namespace Battlelines.Tests
+{
+    public class ProgramTests
+    {
+        private static Form RunUntilShown()
+        {
+            Form form = MyProject.Forms.frmMain;
+            Form shownMainForm = null;
+            form.Shown += (sender, e) =>
+            {
+                shownMainForm = MyProject.Application.ApplicationContext.MainForm;
+                form.Close();
+            };
+            MyProject.Application.Run(new string[0]);
+            Assert.Same(form, shownMainForm);
+            Assert.True(form.IsDisposed);
+            return form;
+        }
+
+        [Fact]
+        public void RunShowsTheMainFormUntilItClosesAppliesTheDpiModeAndSavesSettings()
+        {
+            int saves = 0;
+            Settings.Default.SettingsSaving += (sender, e) => saves++;
+
+            Form first = RunUntilShown();
+            Assert.Equal(HighDpiMode.SystemAware, MyProject.Application.HighDpiMode);
+            Assert.Equal(1, saves);
+
+            MyProject.Application.ApplyHighDpiMode += (sender, e) => e.HighDpiMode = HighDpiMode.PerMonitorV2;
+            Form second = RunUntilShown();
+            Assert.NotSame(first, second);
+            Assert.Equal(HighDpiMode.PerMonitorV2, MyProject.Application.HighDpiMode);
+        }
+    }
+}
