@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using Battlelines.Battlelines;
 using Battlelines.My;
+using Battlelines.My.Resources;
 using Xunit;
 
 namespace Battlelines.Tests
@@ -36,6 +37,16 @@ namespace Battlelines.Tests
             Form second = RunUntilShown();
             Assert.NotSame(first, second);
             Assert.Equal(HighDpiMode.PerMonitorV2, MyProject.Application.HighDpiMode);
+        }
+
+        [Fact]
+        public void MainFormShowsTheHintsAndTheTwentySixCards()
+        {
+            frmMain form = MyProject.Forms.frmMain;
+            Assert.Equal(Resources.Hints, form.txtHints.Text);
+            Assert.Equal(26, form.imlCards.Images.Count);
+            Assert.Equal(26, form.lvwCards.Items.Count);
+            Assert.Equal("ArrowVolley", form.lvwCards.Items[0].Text);
         }
     }
 }
