@@ -59,7 +59,7 @@ namespace Battlelines.My
             {
                 if (_highDpiMode == null)
                 {
-                    return MyProject.Application.HighDpiMode;
+                    return HighDpiMode.Unaware;
                 }
                 return _highDpiMode.Value;
             }

@@ -28,6 +28,7 @@ namespace Battlelines.Tests
         {
             int saves = 0;
             Settings.Default.SettingsSaving += (sender, e) => saves++;
+            Assert.Equal(HighDpiMode.Unaware, MyProject.Application.HighDpiMode);
 
             Form first = RunUntilShown();
             Assert.Equal(HighDpiMode.SystemAware, MyProject.Application.HighDpiMode);
