@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
-using System.Threading;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.ApplicationServices;
 using Microsoft.VisualBasic.CompilerServices;
@@ -25,33 +24,7 @@ namespace Battlelines.My
             MyProject.Application.Run(Args);
         }
 
-        public event ApplyHighDpiModeEventHandler ApplyHighDpiMode
-        {
-            add
-            {
-                ApplyHighDpiModeEventHandler applyHighDpiModeEventHandler = ApplyHighDpiModeEvent;
-                ApplyHighDpiModeEventHandler applyHighDpiModeEventHandler2;
-                do
-                {
-                    applyHighDpiModeEventHandler2 = applyHighDpiModeEventHandler;
-                    ApplyHighDpiModeEventHandler value2 = (ApplyHighDpiModeEventHandler)Delegate.Combine(applyHighDpiModeEventHandler2, value);
-                    applyHighDpiModeEventHandler = Interlocked.CompareExchange<ApplyHighDpiModeEventHandler>(ref ApplyHighDpiModeEvent, value2, applyHighDpiModeEventHandler2);
-                }
-                while (applyHighDpiModeEventHandler != applyHighDpiModeEventHandler2);
-            }
-            remove
-            {
-                ApplyHighDpiModeEventHandler applyHighDpiModeEventHandler = ApplyHighDpiModeEvent;
-                ApplyHighDpiModeEventHandler applyHighDpiModeEventHandler2;
-                do
-                {
-                    applyHighDpiModeEventHandler2 = applyHighDpiModeEventHandler;
-                    ApplyHighDpiModeEventHandler value2 = (ApplyHighDpiModeEventHandler)Delegate.Remove(applyHighDpiModeEventHandler2, value);
-                    applyHighDpiModeEventHandler = Interlocked.CompareExchange<ApplyHighDpiModeEventHandler>(ref ApplyHighDpiModeEvent, value2, applyHighDpiModeEventHandler2);
-                }
-                while (applyHighDpiModeEventHandler != applyHighDpiModeEventHandler2);
-            }
-        }
+        public event ApplyHighDpiModeEventHandler ApplyHighDpiMode;
 
         internal HighDpiMode HighDpiMode
         {
@@ -72,11 +45,7 @@ namespace Battlelines.My
         protected override bool OnInitialize(ReadOnlyCollection<string> commandLineArgs)
         {
             ApplyHighDpiModeEventArgs eventArgs = new ApplyHighDpiModeEventArgs((_highDpiMode == null) ? HighDpiMode.SystemAware : _highDpiMode.Value);
-            ApplyHighDpiModeEventHandler applyHighDpiModeEvent = ApplyHighDpiModeEvent;
-            if (applyHighDpiModeEvent != null)
-            {
-                applyHighDpiModeEvent(this, eventArgs);
-            }
+            ApplyHighDpiMode?.Invoke(this, eventArgs);
             HighDpiMode = eventArgs.HighDpiMode;
             return base.OnInitialize(commandLineArgs);
         }
@@ -95,8 +64,6 @@ namespace Battlelines.My
         {
             base.MainForm = MyProject.Forms.frmMain;
         }
-
-        private ApplyHighDpiModeEventHandler ApplyHighDpiModeEvent;
 
         private HighDpiMode? _highDpiMode;
 
