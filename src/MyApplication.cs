@@ -30,11 +30,7 @@ namespace Battlelines.My
         {
             get
             {
-                if (_highDpiMode == null)
-                {
-                    return HighDpiMode.Unaware;
-                }
-                return _highDpiMode.Value;
+                return _highDpiMode ?? HighDpiMode.Unaware;
             }
             set
             {
@@ -44,7 +40,7 @@ namespace Battlelines.My
 
         protected override bool OnInitialize(ReadOnlyCollection<string> commandLineArgs)
         {
-            ApplyHighDpiModeEventArgs eventArgs = new ApplyHighDpiModeEventArgs((_highDpiMode == null) ? HighDpiMode.SystemAware : _highDpiMode.Value);
+            ApplyHighDpiModeEventArgs eventArgs = new ApplyHighDpiModeEventArgs(_highDpiMode ?? HighDpiMode.SystemAware);
             ApplyHighDpiMode?.Invoke(this, eventArgs);
             HighDpiMode = eventArgs.HighDpiMode;
             return base.OnInitialize(commandLineArgs);
